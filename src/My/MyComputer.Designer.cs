@@ -1,0 +1,13 @@
+#pragma warning disable 1591
+
+namespace VBCallsFortran.My {
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "8.0.0.0")]
+    [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+    class MyComputer : global::Microsoft.VisualBasic.Devices.Computer {
+        [global::System.Diagnostics.DebuggerHidden()]
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public MyComputer() {
+        }
+    }
+}
+#pragma warning restore 1591
