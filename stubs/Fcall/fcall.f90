@@ -1,4 +1,4 @@
-! Stand-in for the native FCALL.DLL: doubles DBL_IN and upper-cases STR_IN in place.
+! Stand-in for the native FCALL.DLL: sets DBL_OUT to twice DBL_IN and upper-cases STR_IN in place.
 subroutine dll_rout(dbl_in, str_in, dbl_out) bind(c, name='DLL_ROUT')
   use iso_c_binding
   real(c_double) :: dbl_in, dbl_out
